@@ -1,3 +1,5 @@
+using Harrier;
+
 namespace HarrierGUI
 {
     public class GUIAction
@@ -41,6 +43,11 @@ namespace HarrierGUI
 
          public void SetZoomDirect(string ZoomValue)
          {
+             // Each of the four hex digits becomes one nibble of the command.
+             string VISCA_Command = string.Format("81,01,04,47,0{0},0{1},0{2},0{3},FF", ZoomValue[0], ZoomValue[1], ZoomValue[2], ZoomValue[3]);
+             MyCOMPort.SendVISCACommand(VISCA_Command);
+             TxText = VISCA_Command;
+             MsgText = "Zoom Direct Command";
          }
 
          public void SendVISCAMessage(string VISCA_Command)

@@ -527,6 +527,103 @@ namespace HarrierGUI
                 }
             }
         }
+
+        private void WBModeComboBox_SelectionChangeCommitted(object sender, System.EventArgs e)
+        {
+            MyAction.MyCOMPort.SendVISCACommand("81,01,04,35," + WBModeComboBox.SelectedValue + ",FF");
+            MsgInfoTextBox.AppendText("\r\nSet WB Mode: " + GUIForm.WBModeComboBox.Text);
+            SetWBControls();
+        }
+
+        // Manual mode (05) enables the gain controls, One Push (03) the one-push button.
+        private void SetWBControls()
+        {
+            bool Manual = ((string)WBModeComboBox.SelectedValue == "05");
+            WBRedGainUpDown.Enabled = Manual;
+            WBBlueGainUpDown.Enabled = Manual;
+            WBSetRgainButton.Enabled = Manual;
+            WBSetBgainButton.Enabled = Manual;
+            WBOnePushButton.Enabled = ((string)WBModeComboBox.SelectedValue == "03");
+        }
+
+        private void WBOnePushButton_Click(object sender, System.EventArgs e)
+        {
+            MyAction.MyCOMPort.SendVISCACommand("81,01,04,10,05,FF");
+            MsgInfoTextBox.AppendText("\r\nOne Push WB");
+        }
+
+        // The gain byte goes out as two nibbles: 81,01,04,43,00,00,0p,0q,FF (red) or 44 (blue).
+        private void SetWBGain(string Code, System.Windows.Forms.NumericUpDown GainUpDown, string Name)
+        {
+            string Gain = ((int)GainUpDown.Value).ToString("X2");
+            MyAction.MyCOMPort.SendVISCACommand("81,01,04," + Code + ",00,00,0" + Gain[0] + ",0" + Gain[1] + ",FF");
+            MsgInfoTextBox.AppendText("\r\nSet " + Name + " Gain: " + GainUpDown.Value);
+            GainUpDown.BackColor = System.Windows.Forms.Control.DefaultBackColor;
+        }
+
+        private void WBSetRgainButton_Click(object sender, System.EventArgs e)
+        {
+            SetWBGain("43", WBRedGainUpDown, "Red");
+        }
+
+        private void WBSetBgainButton_Click(object sender, System.EventArgs e)
+        {
+            SetWBGain("44", WBBlueGainUpDown, "Blue");
+        }
+
+        private void WBRedGainUpDown_Click(object sender, System.EventArgs e)
+        {
+            WBRedGainUpDown.BackColor = System.Drawing.SystemColors.Info;
+        }
+
+        private void WBBlueGainUpDown_Click(object sender, System.EventArgs e)
+        {
+            WBBlueGainUpDown.BackColor = System.Drawing.SystemColors.Info;
+        }
+
+        private void InquireWBGain(string Code, System.Windows.Forms.NumericUpDown GainUpDown, string Name)
+        {
+            MsgInfoTextBox.AppendText("\r\nDetect " + Name + " Gain");
+            MyAction.MyCOMPort.SendReceiveVISCACommand("81,09,04," + Code + ",FF", out VISCAResponse);
+            if (MyAction.MyCOMPort.VISCAError == "")
+            {
+                GainUpDown.Value = System.Convert.ToInt32(VISCAResponse.Substring(13, 1) + VISCAResponse.Substring(16, 1), 16);
+                GainUpDown.BackColor = System.Windows.Forms.Control.DefaultBackColor;
+                MsgInfoTextBox.AppendText(": " + GainUpDown.Value);
+            }
+        }
+
+        private void WBSetInqButton_Click(object sender, System.EventArgs e)
+        {
+            MsgInfoTextBox.AppendText("\r\nDetect WB Mode");
+            MyAction.MyCOMPort.SendReceiveVISCACommand("81,09,04,35,FF", out VISCAResponse);
+            if (MyAction.MyCOMPort.VISCAError == "")
+            {
+                WBModeComboBox.SelectedValue = VISCAResponse.Substring(6, 2);
+                MsgInfoTextBox.AppendText(": " + WBModeComboBox.Text);
+                SetWBControls();
+            }
+            InquireWBGain("43", WBRedGainUpDown, "Red");
+            InquireWBGain("44", WBBlueGainUpDown, "Blue");
+        }
+
+        private void CamCustomSetButton_Click(object sender, System.EventArgs e)
+        {
+            MyAction.MyCOMPort.SendVISCACommand("81,01,04,3F,01,0" + CamCustomNumericUpDown.Value + ",FF");
+            MsgInfoTextBox.AppendText("\r\nCamera Memory Set: " + CamCustomNumericUpDown.Value);
+        }
+
+        private void CamCustomRecallButton_Click(object sender, System.EventArgs e)
+        {
+            MyAction.MyCOMPort.SendVISCACommand("81,01,04,3F,02,0" + CamCustomNumericUpDown.Value + ",FF");
+            MsgInfoTextBox.AppendText("\r\nCamera Memory Recall: " + CamCustomNumericUpDown.Value);
+        }
+
+        private void CamCustomResetButton_Click(object sender, System.EventArgs e)
+        {
+            MyAction.MyCOMPort.SendVISCACommand("81,01,04,3F,00,0" + CamCustomNumericUpDown.Value + ",FF");
+            MsgInfoTextBox.AppendText("\r\nCamera Memory Reset: " + CamCustomNumericUpDown.Value);
+        }
         #endregion
 
         #region Focus Controls
@@ -659,6 +756,110 @@ namespace HarrierGUI
         {
             FocusDirectTextBox.Text = "";
             FocusDirectTextBox.BackColor = System.Drawing.SystemColors.Info;
+        }
+        #endregion
+
+        #region Zoom Controls
+        private void ZoomTeleButton_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+        {
+            MyAction.MyCOMPort.SendVISCACommand("81,01,04,07,2" + System.Convert.ToString(ZoomSpeedUpDown.Value) + ",FF");
+            ZoomDirectTextBox.BackColor = System.Drawing.SystemColors.Info;
+            MsgInfoTextBox.AppendText("\r\nZoom Tele Start");
+        }
+        private void ZoomTeleButton_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+        {
+            MyAction.MyCOMPort.SendVISCACommand("81,01,04,07,00,FF");
+            MsgInfoTextBox.AppendText("\r\nZoom Tele Stop");
+            Thread.Sleep(250);
+            ZoomPosInqButton_Click(sender, e);
+        }
+        private void ZoomWideButton_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+        {
+            MyAction.MyCOMPort.SendVISCACommand("81,01,04,07,3" + System.Convert.ToString(ZoomSpeedUpDown.Value) + ",FF");
+            ZoomDirectTextBox.BackColor = System.Drawing.SystemColors.Info;
+            MsgInfoTextBox.AppendText("\r\nZoom Wide Start");
+        }
+        private void ZoomWideButton_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+        {
+            MyAction.MyCOMPort.SendVISCACommand("81,01,04,07,00,FF");
+            MsgInfoTextBox.AppendText("\r\nZoom Wide Stop");
+            Thread.Sleep(250);
+            ZoomPosInqButton_Click(sender, e);
+        }
+        private void ZoomDirectButton_Click(object sender, System.EventArgs e)
+        {
+            if (ZoomDirectTextBox.Text == "")
+            {
+                ZoomDirectTextBox.Text = "0000";
+            }
+            MyAction.SetZoomDirect(ZoomDirectTextBox.Text);
+            MsgInfoTextBox.AppendText("\r\nZoom Direct: " + ZoomDirectTextBox.Text + "h");
+            ZoomDirectTextBox.BackColor = System.Windows.Forms.Control.DefaultBackColor;
+        }
+        // The track bar's Maximum, 16384, is 4000h.
+        private void ZoomTrackBar_Scroll(object sender, System.EventArgs e)
+        {
+            ZoomDirectTextBox.Text = ZoomTrackBar.Value.ToString("X4");
+            ZoomDirectTextBox.BackColor = System.Drawing.SystemColors.Info;
+        }
+        private void ZoomPosInqButton_Click(object sender, System.EventArgs e)
+        {
+            MsgInfoTextBox.AppendText("\r\nZoom Position Inquiry");
+            MyAction.MyCOMPort.SendReceiveVISCACommand("81,09,04,47,FF", out VISCAResponse);
+            if (MyAction.MyCOMPort.VISCAError == "")
+            {
+                ZoomDirectTextBox.Text = VISCAResponse.Substring(7, 1) + VISCAResponse.Substring(10, 1) + VISCAResponse.Substring(13, 1) + VISCAResponse.Substring(16, 1);
+                ZoomTrackBar.Value = System.Convert.ToInt32(ZoomDirectTextBox.Text, 16);
+                ZoomDirectTextBox.BackColor = System.Windows.Forms.Control.DefaultBackColor;
+            }
+        }
+        private void ZoomDigOnCheckBox_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (ZoomDigOnCheckBox.Checked == true)
+            {
+                MyAction.MyCOMPort.SendVISCACommand("81,01,04,06,02,FF");
+                MsgInfoTextBox.AppendText("\r\nDigital Zoom ON");
+            }
+            else
+            {
+                MyAction.MyCOMPort.SendVISCACommand("81,01,04,06,03,FF");
+                MsgInfoTextBox.AppendText("\r\nDigital Zoom OFF");
+            }
+        }
+        private void ZoomDirectTextBox_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
+        {
+            // valid input is: 0 -> 9, a -> f, A -> F, and also BackSpace, Enter, Copy and Paste
+            char chr = char.ToUpper(e.KeyChar);
+            e.Handled = !(System.Uri.IsHexDigit(chr) || chr == 8 || chr == 13 || chr == 22 || chr == 3);
+            if (!e.Handled)
+            {
+                e.KeyChar = chr;
+            }
+            if (chr == 13)
+            {
+                ZoomDirectTextBox_Leave(sender, e);
+                ZoomDirectButton_Click(sender, e);
+            }
+        }
+        private void ZoomDirectTextBox_Enter(System.Object sender, System.EventArgs e)
+        {
+            ZoomDirectTextBox.Text = "";
+            ZoomDirectTextBox.BackColor = System.Drawing.SystemColors.Info;
+        }
+        // An empty box is read as 0000; a value over 4000h is reset to it and sent at once.
+        private void ZoomDirectTextBox_Leave(System.Object sender, System.EventArgs e)
+        {
+            if (ZoomDirectTextBox.Text == "")
+            {
+                ZoomDirectTextBox.Text = "0000";
+            }
+            if (System.Convert.ToInt32(ZoomDirectTextBox.Text, 16) > 0x4000)
+            {
+                System.Windows.Forms.MessageBox.Show("Error: Zoom value too large." + Environment.NewLine + "Resetting to maximum value: 4000h", "Warning", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                ZoomDirectTextBox.Text = "4000";
+                ZoomDirectButton_Click(sender, e);
+            }
+            ZoomDirectTextBox.Text = ZoomDirectTextBox.Text.PadLeft(4, '0');
         }
         #endregion
     }

@@ -879,5 +879,61 @@ namespace HarrierGUI
                 MsgInfoTextBox.AppendText(Environment.NewLine + "Set Letterbox Analog Mode");
             }
         }
+
+        /// <summary>
+        /// The PWM controls are used only while the sync output is set to "PWM".
+        /// </summary>
+        private void SynchOutputComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            bool PWMSelected = (SynchOutputComboBox.Text == "PWM");
+            CIBPWMFrequencyUpDown.Enabled = PWMSelected;
+            CIBPWMDutyCycleUpDown.Enabled = PWMSelected;
+            CIBSetPWMbutton.Enabled = PWMSelected;
+            MyAction.MyCOMPort.SendVISCACommand("82,01,0A,04," + SynchOutputComboBox.SelectedIndex.ToString("X2") + ",FF");
+            MsgInfoTextBox.AppendText(Environment.NewLine + "Sync Output: " + SynchOutputComboBox.Text);
+        }
+
+        /// <summary>
+        /// Sends the frequency divider (0-254) and the duty cycle (0-100) as one byte each.
+        /// </summary>
+        private void CIBSetPWMbutton_Click(object sender, EventArgs e)
+        {
+            MyAction.MyCOMPort.SendVISCACommand("82,01,0A,06," + ((int)CIBPWMFrequencyUpDown.Value).ToString("X2") + "," + ((int)CIBPWMDutyCycleUpDown.Value).ToString("X2") + ",FF");
+            MsgInfoTextBox.AppendText(Environment.NewLine + "PWM: Freq.Div. " + CIBPWMFrequencyUpDown.Value + ", Duty Cycle " + CIBPWMDutyCycleUpDown.Value + "%");
+            CIBPWMFrequencyUpDown.BackColor = System.Windows.Forms.Control.DefaultBackColor;
+            CIBPWMDutyCycleUpDown.BackColor = System.Windows.Forms.Control.DefaultBackColor;
+        }
+
+        private void CIBPWMFrequencyUpDown_Enter(object sender, EventArgs e)
+        {
+            CIBPWMFrequencyUpDown.BackColor = System.Drawing.SystemColors.Info;
+        }
+
+        private void CIBPWMDutyCycleUpDown_Enter(object sender, EventArgs e)
+        {
+            CIBPWMDutyCycleUpDown.BackColor = System.Drawing.SystemColors.Info;
+        }
+
+        private void SerialConfigComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // Index -1 is set by CIBCheckButton_Click when no board answers, and sends nothing.
+            if (SerialConfigComboBox.SelectedIndex >= 0)
+            {
+                MyAction.MyCOMPort.SendVISCACommand("82,01,0A,07," + SerialConfigComboBox.SelectedIndex.ToString("X2") + ",FF");
+                MsgInfoTextBox.AppendText(Environment.NewLine + "Serial Configuration: " + SerialConfigComboBox.Text);
+            }
+        }
+
+        private void USBResponseFilterComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            MyAction.MyCOMPort.SendVISCACommand("82,01,0A,08," + USBResponseFilterComboBox.SelectedIndex.ToString("X2") + ",FF");
+            MsgInfoTextBox.AppendText(Environment.NewLine + "USB Response Filter: " + USBResponseFilterComboBox.Text);
+        }
+
+        private void CIBResetButton_Click(object sender, EventArgs e)
+        {
+            MyAction.MyCOMPort.SendVISCACommand("82,01,0A,09,01,FF");
+            MsgInfoTextBox.AppendText(Environment.NewLine + "CIB Reset");
+        }
     }
 }

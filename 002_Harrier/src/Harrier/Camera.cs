@@ -4,7 +4,7 @@ namespace Harrier
     /// Holds the maker detected from the version reply and the baud-rate commands, some of which
     /// depend on that maker.
     /// </summary>
-    class Camera
+    public partial class Camera
     {
         public string sCameraManufacturer = "Unknown Camera Manufacturer";
         public string sCameraModel = "" ;
