@@ -9,7 +9,7 @@ namespace HarrierTests
 {
     /// <summary>
     /// Opens the real HGUI on a thread of its own and, unless told otherwise, connects it through
-    /// its Connect button to a camera stand-in linked at /dev/ttyUSB97, where the port list finds it.
+    /// its Connect button to a camera stand-in linked under /dev/ttyUSB, where the port list finds it.
     /// </summary>
     public sealed class GuiSession : IDisposable
     {
@@ -43,7 +43,7 @@ namespace HarrierTests
 
         GuiSession(string maker, string boardId)
         {
-            Camera = new CameraStandIn(maker, 9600, boardId, "/dev/ttyUSB97");
+            Camera = new CameraStandIn(maker, 9600, boardId, "/dev/ttyUSBharrier" + System.Diagnostics.Process.GetCurrentProcess().Id);
             Form = new HGUI();
             Form.Show();
             Application.DoEvents();
