@@ -50,6 +50,12 @@ namespace HarrierTests
                 gui.Camera.WaitFor("line at 19200, camera at 9600");
                 Assert.Contains("No COM Port response", gui.Text("MsgInfoTextBox"));
                 Assert.Equal("COM Port not responding", gui.Form.MyAction.MyCOMPort.VISCAError);
+
+                gui.Form.FocusDirectTextBox.Text = "1A2F";
+                gui.Handler("FocusNearLimPosInqButton_Click");
+                gui.Handler("FocusPosInqButton_Click");
+                Assert.Equal("1A2F", gui.Form.FocusDirectTextBox.Text);
+                Assert.Contains("Focus Auto/Man Inquiry", gui.Text("MsgInfoTextBox"));
             }, connect: false);
         }
 

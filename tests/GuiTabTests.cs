@@ -54,7 +54,7 @@ namespace HarrierTests
                 gui.Get<RadioButton>("AEManualButton").Checked = true;
                 gui.Handler("AEManualButton_Click");
                 gui.Sent("81 01 04 39 03 FF");
-                Assert.True(gui.Form.AEShutterComboBox.Enabled && !gui.Form.AEGainComboBox.Enabled);
+                Assert.True(gui.Form.AEShutterComboBox.Enabled && gui.Form.AEIrisComboBox.Enabled && gui.Form.AEGainComboBox.Enabled);
                 gui.Form.AEShutterComboBox.SelectedIndex = 0;
                 gui.Handler("AEShutterComboBox_SelectionChangeCommitted");
                 gui.Sent("81 01 04 4A 00 00 01 05 FF");

@@ -78,11 +78,11 @@ namespace HarrierGUI
             // in one pass.
             Thread.Sleep(20);
 
-            // Sized from one read of BytesToRead and then looped over a second read; if more bytes
-            // arrive between the two reads, the loop can run past the array.
+            // Sized from one read of BytesToRead; bytes that arrive after it stay in the buffer for
+            // the next event.
             int[] Rx = new int[MySerialPort.BytesToRead];
 
-            int NumBytes = MySerialPort.BytesToRead;
+            int NumBytes = Rx.Length;
             string RxString = "";
 
             if(DisableCOMHandler == false)
@@ -100,9 +100,9 @@ namespace HarrierGUI
             {
                 RxString = RxString.Remove(RxString.Length - 1, 1);
                 VISCAResponse = RxString;
-                // Invoke blocks this serial-port thread until the form's delegate has handled the
-                // text.
-                HGUI.GUIForm.Invoke(HGUI.GUIForm.myDelegate, new object[] { RxString });
+                // BeginInvoke hands the text to the form's thread without blocking this serial-port
+                // thread, so closing the port from the form cannot wait on it.
+                HGUI.GUIForm.BeginInvoke(HGUI.GUIForm.myDelegate, new object[] { RxString });
             }
             }
 
@@ -180,8 +180,10 @@ namespace HarrierGUI
             }
 
             // Keeps the DataReceived handler from taking the reply bytes that this method reads
-            // itself; it is cleared only after the reply has been checked.
+            // itself; it is cleared after the reply has been checked, or when the exchange throws.
             DisableCOMHandler = true;
+            try
+            {
             MySerialPort.DiscardInBuffer();
             MySerialPort.Write(Tx, 0, i);
             HGUI.GUIForm.TXDataTextBox.AppendText("\r\n" + VISCAMessage);
@@ -216,7 +218,11 @@ namespace HarrierGUI
              HGUI.GUIForm.RXDataTextBox.AppendText("\r\n" + VResponse);
 
              CheckVISCAResponse(VResponse);
+            }
+            finally
+            {
              DisableCOMHandler = false;
+            }
         }
 
         /// <summary>
@@ -261,8 +267,7 @@ namespace HarrierGUI
             else if ((VResponse == "90,60,42,FF") || (VResponse == "90,61,42,FF") || (VResponse == "90,62,42,FF"))
             {
                 HGUI.GUIForm.MsgInfoTextBox.AppendText("  - VISCA Error");
-                // This branch's VISCAError text differs from the message it shows.
-                VISCAError = "VISCA Syntax Error";
+                VISCAError = "VISCA Error";
             }
             else if ((VResponse == "90,60,01,FF") || (VResponse == "90,61,01,FF") || (VResponse == "90,62,01,FF"))
             {

@@ -356,7 +356,7 @@ namespace HarrierGUI
             this.ZoomSpeedUpDown.BackColor = System.Drawing.SystemColors.Info;
             this.ZoomSpeedUpDown.Location = new System.Drawing.Point(134, 104);
             this.ZoomSpeedUpDown.Maximum = new decimal(new int[] {
-            5,
+            7,
             0,
             0,
             0});
@@ -586,7 +586,7 @@ namespace HarrierGUI
             this.FocusSpeedUpDown.BackColor = System.Drawing.SystemColors.Info;
             this.FocusSpeedUpDown.Location = new System.Drawing.Point(245, 72);
             this.FocusSpeedUpDown.Maximum = new decimal(new int[] {
-            5,
+            7,
             0,
             0,
             0});

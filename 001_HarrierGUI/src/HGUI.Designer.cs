@@ -388,7 +388,7 @@ namespace HarrierGUI
 
                 AEShutterComboBox.Enabled = true;
                 AEIrisComboBox.Enabled = true;
-                AEGainComboBox.Enabled = false;
+                AEGainComboBox.Enabled = true;
                 AEExpCompCheckBox.Enabled = false;
             }
         }
@@ -846,10 +846,11 @@ namespace HarrierGUI
             ZoomDirectTextBox.Text = "";
             ZoomDirectTextBox.BackColor = System.Drawing.SystemColors.Info;
         }
-        // An empty box is read as 0000; a value over 4000h is reset to it and sent at once.
+        // An empty box, or pasted text that is not hex, is read as 0000; a value over 4000h is reset
+        // to it and sent at once.
         private void ZoomDirectTextBox_Leave(System.Object sender, System.EventArgs e)
         {
-            if (ZoomDirectTextBox.Text == "")
+            if (ZoomDirectTextBox.Text == "" || !int.TryParse(ZoomDirectTextBox.Text, System.Globalization.NumberStyles.AllowHexSpecifier, null, out _))
             {
                 ZoomDirectTextBox.Text = "0000";
             }

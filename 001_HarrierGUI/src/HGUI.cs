@@ -18,10 +18,9 @@ namespace HarrierGUI
         {
             string Tstring = FocusDirectTextBox.Text;
             int Fvalue = 0;
-            if (Tstring == "")
+            // Text that is not a hex number, pasted here, is treated like an empty box.
+            if (Tstring == "" || !int.TryParse(Tstring, System.Globalization.NumberStyles.AllowHexSpecifier, null, out Fvalue))
             {
-                // Convert.ToInt32 with base 16 accepts only hex digits, so any other text typed or
-                // pasted here throws rather than being clamped.
                 Fvalue = Convert.ToInt32(MyAction.MyCamera.MinFocus, 16);
                 FocusDirectTextBox.Text = MyAction.MyCamera.MinFocus;
             }
@@ -85,7 +84,7 @@ namespace HarrierGUI
         {
             string Tstring = FocusNearLimitTextBox.Text;
             int Fvalue = 0;
-            if (Tstring == "")
+            if (Tstring == "" || !int.TryParse(Tstring, System.Globalization.NumberStyles.AllowHexSpecifier, null, out Fvalue))
             {
                 Fvalue = Convert.ToInt32(MyAction.MyCamera.MinNearLimit, 16);
                 FocusNearLimitTextBox.Text = MyAction.MyCamera.MinNearLimit;
@@ -156,8 +155,8 @@ namespace HarrierGUI
             Thread.Sleep(100);
             MsgInfoTextBox.AppendText(Environment.NewLine + "Focus Near Limit Position Inquiry");
             MyAction.MyCOMPort.SendReceiveVISCACommand("81,09,04,28,FF", out VISCAResponse);
-            // No VISCAError check is made here. A short or error reply makes Substring throw.
-            FocusNearLimitTextBox.Text = VISCAResponse.Substring(7, 1) + VISCAResponse.Substring(10, 1) + VISCAResponse.Substring(13, 1) + VISCAResponse.Substring(16, 1);
+            if (MyAction.MyCOMPort.VISCAError == "")
+                FocusNearLimitTextBox.Text = VISCAResponse.Substring(7, 1) + VISCAResponse.Substring(10, 1) + VISCAResponse.Substring(13, 1) + VISCAResponse.Substring(16, 1);
             FocusNearLimitTextBox.BackColor = System.Windows.Forms.Control.DefaultBackColor;
 
         }
@@ -172,12 +171,15 @@ namespace HarrierGUI
             Thread.Sleep(250);
             MsgInfoTextBox.AppendText(Environment.NewLine + "Focus Position Inquiry");
             MyAction.MyCOMPort.SendReceiveVISCACommand("81,09,04,48,FF", out VISCAResponse);
-            FocusDirectTextBox.Text = VISCAResponse.Substring(7, 1) + VISCAResponse.Substring(10, 1) + VISCAResponse.Substring(13, 1) + VISCAResponse.Substring(16, 1);
+            if (MyAction.MyCOMPort.VISCAError == "")
+                FocusDirectTextBox.Text = VISCAResponse.Substring(7, 1) + VISCAResponse.Substring(10, 1) + VISCAResponse.Substring(13, 1) + VISCAResponse.Substring(16, 1);
             MsgInfoTextBox.AppendText(Environment.NewLine + "Focus Auto/Man Inquiry");
             MyAction.MyCOMPort.SendReceiveVISCACommand("81,09,04,38,FF", out VISCAResponse);
             // Characters 6 and 7 of the reply are the first data byte, which is the third byte of
-            // the reply.
-            string FocusModeReply = VISCAResponse.Substring(6, 2);
+            // the reply; an error reply leaves the mode code empty.
+            string FocusModeReply = "";
+            if (MyAction.MyCOMPort.VISCAError == "")
+                FocusModeReply = VISCAResponse.Substring(6, 2);
             if (FocusModeReply == "02")
             {
                 FocusManualRadioButton.Checked = false;
@@ -374,9 +376,10 @@ namespace HarrierGUI
         /// </summary>
         private void ImageSettingsInqButton_Click(object sender, EventArgs e)
         {
-            // If any step below throws, update_allowed stays false and every image-option handler
-            // stays inert until this method completes.
+            // update_allowed is set again in the finally block, even if a step below throws.
             update_allowed = false;
+            try
+            {
             MsgInfoTextBox.AppendText(Environment.NewLine + "Detect Image Settings - WD");
             // "AS" cameras report wide dynamic range on a different inquiry code from other
             // cameras.
@@ -547,8 +550,11 @@ namespace HarrierGUI
                     MsgInfoTextBox.AppendText(": " + ((KeyValuePair<string, string>)ImageDefogComboBox.SelectedItem).Key);
                 }
             }
-            // This line is reached only if every step above completed without throwing.
-            update_allowed = true;
+            }
+            finally
+            {
+                update_allowed = true;
+            }
         }
 
         // CIB **************************************************************************
@@ -579,6 +585,10 @@ namespace HarrierGUI
             AnalogueNormalRadioButton.Enabled = false;
             AnalogueLetterboxRadioButton.Enabled = false;
             USBResponseFilterComboBox.Enabled = false;
+            // The DIP-switch and health controls that some boards lack are enabled again here, so
+            // a case disables only those its board lacks.
+            foreach (Control BoardControl in new Control[] { DIPSWLabel5, DIPSWValueBox5, DIPSWLabel6, DIPSWValueBox6, DIPSWLabel7, DIPSWValueBox7, DIPSWLabel8, DIPSWValueBox8, HardwareHealthSDILockLabel, HardwareHealthSDILockTextBox, HardwareHealthClockCleanerTextBox, HardwareHealthClockCleanerLabel })
+                BoardControl.Enabled = true;
             TabContol.SelectTab("CIBTab");
             CIBTab.Enabled = true;
 
@@ -589,9 +599,6 @@ namespace HarrierGUI
                     AnalogueCheckBox.Enabled = true;
                     AnalogueNormalRadioButton.Enabled = true;
                     AnalogueLetterboxRadioButton.Enabled = true;
-                    // A case disables only some DIP-switch and health controls and never
-                    // re-enables them. After a different board has been detected, controls
-                    // disabled by an earlier case stay disabled.
                     DIPSWLabel8.Enabled = false;
                     DIPSWValueBox8.Enabled = false;
                     HardwareHealthSDILockLabel.Enabled = true;
@@ -643,9 +650,9 @@ namespace HarrierGUI
         {
             MsgInfoTextBox.AppendText(Environment.NewLine + "CIB FW Inquiry ");
             MyAction.MyCOMPort.SendReceiveVISCACommand("82,09,0A,00,FF", out VISCAResponse);
-            // No VISCAError check is made. Version digits are taken as single nibbles from three
-            // data bytes, for example "1.2.3".
-            CIBFWVersionTextBox.Text = VISCAResponse.Substring(7, 1) + "." + VISCAResponse.Substring(10, 1) + "." + VISCAResponse.Substring(13, 1);
+            // Version digits are taken as single nibbles from three data bytes, for example "1.2.3".
+            if (MyAction.MyCOMPort.VISCAError == "")
+                CIBFWVersionTextBox.Text = VISCAResponse.Substring(7, 1) + "." + VISCAResponse.Substring(10, 1) + "." + VISCAResponse.Substring(13, 1);
         }
 
         private void ReadDIPSWButton_Click(object sender, EventArgs e)

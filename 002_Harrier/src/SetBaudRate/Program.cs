@@ -146,7 +146,8 @@ namespace SetBaudRate
                             case 9600:
                                 try
                                 {
-                                    myComPort.CommCommandResponse(myCamera.SetBaudRate9600, ref strResponse);
+                                    if (myComPort.CommCommandResponse(myCamera.SetBaudRate9600, ref strResponse) != 0)
+                                        throw new Exception("\nCamera did not acknowledge the baud rate change");
                                 }
                                 catch (Exception e)
                                 {
@@ -160,7 +161,8 @@ namespace SetBaudRate
                             case 19200:
                                 try
                                 {
-                                    myComPort.CommCommandResponse(myCamera.SetBaudRate19200, ref strResponse);
+                                    if (myComPort.CommCommandResponse(myCamera.SetBaudRate19200, ref strResponse) != 0)
+                                        throw new Exception("\nCamera did not acknowledge the baud rate change");
                                 }
                                 catch (Exception e)
                                 {
@@ -173,7 +175,8 @@ namespace SetBaudRate
                             case 38400:
                                 try
                                 {
-                                    myComPort.CommCommandResponse(myCamera.SetBaudRate38400, ref strResponse);
+                                    if (myComPort.CommCommandResponse(myCamera.SetBaudRate38400, ref strResponse) != 0)
+                                        throw new Exception("\nCamera did not acknowledge the baud rate change");
                                 }
                                 catch (Exception e)
                                 {
@@ -190,7 +193,8 @@ namespace SetBaudRate
                                 {
                                     try
                                     {
-                                        myComPort.CommCommandResponse(myCamera.SetBaudRate57600, ref strResponse);
+                                        if (myComPort.CommCommandResponse(myCamera.SetBaudRate57600, ref strResponse) != 0)
+                                            throw new Exception("\nCamera did not acknowledge the baud rate change");
                                     }
                                     catch (Exception e)
                                     {
@@ -209,7 +213,8 @@ namespace SetBaudRate
                             case 115200:
                                 try
                                 {
-                                    myComPort.CommCommandResponse(myCamera.SetBaudRate115200, ref strResponse);
+                                    if (myComPort.CommCommandResponse(myCamera.SetBaudRate115200, ref strResponse) != 0)
+                                        throw new Exception("\nCamera did not acknowledge the baud rate change");
                                 }
                                 catch (Exception e)
                                 {
