@@ -15,8 +15,7 @@ namespace SetBaudRate
         static void Main(string[] args)
         {
             uint i;
-            // Reused below as the FTDI device count before it sizes the device list.
-            uint uiBaudIndex = 0;
+            uint uiDeviceCount = 0;
             uint uiBaudRate;
             // The order matters: the probe loop below tries rates in this order, so 57600 is
             // probed last, and membership here is the only validation of the requested rate.
@@ -86,16 +85,16 @@ namespace SetBaudRate
 
             //Open the correct COM port
             FTD2XX_NET.FTDI myFtdiDevice = new FTD2XX_NET.FTDI();
-            ftstatus = myFtdiDevice.GetNumberOfDevices(ref uiBaudIndex);
+            ftstatus = myFtdiDevice.GetNumberOfDevices(ref uiDeviceCount);
             // A zero count is treated as failure even when the status is FT_OK, since there is
             // nothing to open.
-            if ((ftstatus != FTD2XX_NET.FTDI.FT_STATUS.FT_OK) || (uiBaudIndex == 0))
+            if ((ftstatus != FTD2XX_NET.FTDI.FT_STATUS.FT_OK) || (uiDeviceCount == 0))
             {
                 Console.WriteLine("\nUnable to find attached FTDI Device (error " + ftstatus.ToString() + ")");
                 myFtdiDevice.Close();
                 return;
             }
-            FTD2XX_NET.FTDI.FT_DEVICE_INFO_NODE[] myFtdiDeviceList = new FTD2XX_NET.FTDI.FT_DEVICE_INFO_NODE[uiBaudIndex];
+            FTD2XX_NET.FTDI.FT_DEVICE_INFO_NODE[] myFtdiDeviceList = new FTD2XX_NET.FTDI.FT_DEVICE_INFO_NODE[uiDeviceCount];
             ftstatus = myFtdiDevice.GetDeviceList(myFtdiDeviceList);
 
             if (ftstatus != FTD2XX_NET.FTDI.FT_STATUS.FT_OK)
