@@ -35,7 +35,7 @@ namespace Harrier
 
 
         /// <summary>
-        /// Turns "81,09,00,02,FF" into "810900020FF"-style pairs with no commas, e.g. "81,01"
+        /// Turns "81,09,00,02,FF" into "81090002FF"-style pairs with no commas, e.g. "81,01"
         /// becomes "8101". Every field must be exactly two hex digits or ArgumentException is
         /// thrown.
         /// </summary>
@@ -44,7 +44,6 @@ namespace Harrier
             string s = "";
             string sX = "";
             int nx = 0;
-            uint b;
             byte[] Wrk = new byte[1];
 
             for (int i = 0; i < sCommand.Length; i++)
@@ -65,8 +64,7 @@ namespace Harrier
                     {
                         throw new ArgumentException("VISCA command must take the form xx,yy,..,FF");
                     }
-                    b = UInt32.Parse(s, System.Globalization.NumberStyles.AllowHexSpecifier);
-                    Wrk[0] = (byte)b;
+                    Wrk[0] = (byte)UInt32.Parse(s, System.Globalization.NumberStyles.AllowHexSpecifier);
                     sX = sX + BitConverter.ToString(Wrk);
                     s = "";
                     nx = 0;
