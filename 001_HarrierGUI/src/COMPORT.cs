@@ -73,7 +73,6 @@ namespace HarrierGUI
 
         private void DataReceivedHandler(object sender, SerialDataReceivedEventArgs e)
         {
-            SerialPort Sp = (SerialPort)sender;
             // Waits a short time so that more of the reply has arrived before the buffer is read
             // in one pass.
             Thread.Sleep(20);
@@ -110,7 +109,6 @@ namespace HarrierGUI
 
         private void ErrorReceivedHandler(object sender, SerialErrorReceivedEventArgs e)
         {
-            SerialPort Sp = (SerialPort)sender;
             string ErrorMsg = "";
             switch (e.EventType)
             {
