@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
 using System.Collections.Generic;
+using Harrier;
 
 namespace HarrierGUI
 {
@@ -649,7 +650,7 @@ namespace HarrierGUI
         private void CIBQueryFirmwareVersionButton_Click(object sender, EventArgs e)
         {
             MsgInfoTextBox.AppendText(Environment.NewLine + "CIB FW Inquiry ");
-            MyAction.MyCOMPort.SendReceiveVISCACommand("82,09,0A,00,FF", out VISCAResponse);
+            MyAction.MyCOMPort.SendReceiveVISCACommand(Constants.sGetCIBFirmwareVersion, out VISCAResponse);
             // Version digits are taken as single nibbles from three data bytes, for example "1.2.3".
             if (MyAction.MyCOMPort.VISCAError == "")
                 CIBFWVersionTextBox.Text = VISCAResponse.Substring(7, 1) + "." + VISCAResponse.Substring(10, 1) + "." + VISCAResponse.Substring(13, 1);
