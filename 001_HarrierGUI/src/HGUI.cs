@@ -495,11 +495,11 @@ namespace HarrierGUI
             MyAction.MyCOMPort.SendReceiveVISCACommand("81,09,04,5B,FF", out VISCAResponse);
             if (MyAction.MyCOMPort.VISCAError == "")
             {
-                int Temp = Convert.ToInt32(VISCAResponse.Substring(6, 2), 16);
+                int GammaCode = Convert.ToInt32(VISCAResponse.Substring(6, 2), 16);
                 // The gamma reply byte is used directly as the list index, so the combo box
                 // entries must be in the same order as the camera's gamma codes. A code at or
                 // beyond the item count throws.
-                ImageGammaComboBox.SelectedIndex = Temp;
+                ImageGammaComboBox.SelectedIndex = GammaCode;
                 MsgInfoTextBox.AppendText(": " + ((KeyValuePair<string, string>)ImageGammaComboBox.SelectedItem).Key);
             }
 
@@ -522,10 +522,10 @@ namespace HarrierGUI
                         MyAction.MyCOMPort.SendReceiveVISCACommand("81,09,04,65,10,FF", out VISCAResponse);
                         if (MyAction.MyCOMPort.VISCAError == "")
                         {
-                            int Temp = Convert.ToInt32(VISCAResponse.Substring(6, 2), 16);
+                            int DefogLevel = Convert.ToInt32(VISCAResponse.Substring(6, 2), 16);
                             // Level codes are offset by 2, which places level 0 at index 2. This
                             // assumes entries 0 and 1 are OFF and ON.
-                            ImageDefogComboBox.SelectedIndex = Temp + 2;
+                            ImageDefogComboBox.SelectedIndex = DefogLevel + 2;
                             MsgInfoTextBox.AppendText(Environment.NewLine + "Detect Image Settings:  Defog " + ((KeyValuePair<string, string>)ImageDefogComboBox.SelectedItem).Key);
                         }
                     }
@@ -536,17 +536,17 @@ namespace HarrierGUI
                 MyAction.MyCOMPort.SendReceiveVISCACommand("81,09,04,37,FF", out VISCAResponse);
                 if (MyAction.MyCOMPort.VISCAError == "")
                 {
-                    int Temp1 = Convert.ToInt32(VISCAResponse.Substring(6, 2), 16);
-                    int Temp2 = Convert.ToInt32(VISCAResponse.Substring(9, 2), 16);
+                    int DefogState = Convert.ToInt32(VISCAResponse.Substring(6, 2), 16);
+                    int DefogLevel = Convert.ToInt32(VISCAResponse.Substring(9, 2), 16);
                     // On other cameras, a single reply carries both the on/off state and the
                     // level. Off maps to entry 0, and level n maps to index n + 1.
-                    if (Temp1 == 3)
+                    if (DefogState == 3)
                     {
                         ImageDefogComboBox.SelectedIndex = 0;
                     }
                     else
                     {
-                        ImageDefogComboBox.SelectedIndex = Temp2 + 1;
+                        ImageDefogComboBox.SelectedIndex = DefogLevel + 1;
                     }
                     MsgInfoTextBox.AppendText(": " + ((KeyValuePair<string, string>)ImageDefogComboBox.SelectedItem).Key);
                 }
