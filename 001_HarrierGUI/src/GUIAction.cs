@@ -4,7 +4,7 @@ namespace HarrierGUI
 {
     public class GUIAction
     {
-        public HGUI AGUI;
+        public HGUI GUI;
         /// <summary>
         /// These field initialisers run before either constructor body, so HGUI.GUIForm must
         /// already be set when a GUIAction is created.
@@ -15,11 +15,11 @@ namespace HarrierGUI
 
          public GUIAction(HGUI TheGUI)
         {
-           AGUI = TheGUI;
+           GUI = TheGUI;
          }
 
          /// <summary>
-         /// Leaves AGUI null; the COMPort and Camera fields are still built from HGUI.GUIForm.
+         /// Leaves GUI null; the COMPort and Camera fields are still built from HGUI.GUIForm.
          /// </summary>
          public GUIAction()
          {
